@@ -21,7 +21,8 @@ namespace Windows.UI.Xaml
 
         public static Application Current { get; private set; }
 
-        private static IXamlMetadataProvider Metadata => (IXamlMetadataProvider)Current;
+        /// <summary>The App's XAML type information, through which the host finds, creates and fills its types.</summary>
+        internal static IXamlMetadataProvider Metadata => (IXamlMetadataProvider)Current;
 
         /// <summary>Creates the app through the callback and launches it.</summary>
         public static void Start(Action<object> callback)
@@ -159,7 +160,7 @@ namespace Windows.UI.Xaml
                     yield return child;
                 }
             }
-            IXamlMember content = ((IXamlMetadataProvider)Application.Current).GetXamlType(item.GetType())?.ContentProperty;
+            IXamlMember content = Application.Metadata.GetXamlType(item.GetType())?.ContentProperty;
             if (content != null)
             {
                 foreach (object child in (IEnumerable)content.GetValue(item))
@@ -180,7 +181,7 @@ namespace Windows.UI.Xaml.Controls
         /// <summary>Creates the page through the app's XAML type information and shows it.</summary>
         public bool Navigate(Type sourcePageType)
         {
-            Content = ((IXamlMetadataProvider)Application.Current).GetXamlType(sourcePageType).ActivateInstance();
+            Content = Application.Metadata.GetXamlType(sourcePageType).ActivateInstance();
             return true;
         }
     }
