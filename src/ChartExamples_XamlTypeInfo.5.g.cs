@@ -105,6 +105,85 @@ namespace ChartExamples.ChartExamples_XamlTypeInfo
             return xamlMember;
         }
 
+        private global::System.Collections.Generic.List<global::Windows.UI.Xaml.Markup.IXamlMetadataProvider> _otherProviders;
+        private global::System.Collections.Generic.List<global::Windows.UI.Xaml.Markup.IXamlMetadataProvider> OtherProviders
+        {
+            get
+            {
+                if (_otherProviders == null)
+                {
+                    _otherProviders = new global::System.Collections.Generic.List<global::Windows.UI.Xaml.Markup.IXamlMetadataProvider>();
+                    global::Windows.UI.Xaml.Markup.IXamlMetadataProvider p;
+                    p = new global::Telerik.UI.Xaml.Controls.Chart.Chart_XamlTypeInfo.XamlMetaDataProvider(); ; 
+                    _otherProviders.Add(p);
+                    p = new global::Telerik.UI.Xaml.Controls.DataVisualization.DataVisualization_XamlTypeInfo.XamlMetaDataProvider(); ; 
+                    _otherProviders.Add(p);
+                    p = new global::Telerik.UI.Xaml.Controls.Grid.Grid_XamlTypeInfo.XamlMetaDataProvider(); ; 
+                    _otherProviders.Add(p);
+                    p = new global::Telerik.UI.Xaml.Controls.Input.Input_XamlTypeInfo.XamlMetaDataProvider(); ; 
+                    _otherProviders.Add(p);
+                    p = new global::Telerik.UI.Xaml.Controls.Primitives.Primitives_XamlTypeInfo.XamlMetaDataProvider(); ; 
+                    _otherProviders.Add(p);
+                }
+                return _otherProviders;
+            }
+        }
+
+
+        private global::Windows.UI.Xaml.Markup.IXamlType CheckOtherMetadataProvidersForName(string typeName)
+        {
+            // Check to see if any of our partner metadata providers know this type name. Note
+            // that we do keep iterating over the rest of the providers even after we
+            // receive a result. This is so that if any of the providers know the type but
+            // don't have a constructor, we can keep looking to see if we can find one.
+            global::Windows.UI.Xaml.Markup.IXamlType xamlType = null;
+            // This variable would hold a IXamlType for the typename that we found in the last provider that knows
+            // this type - in case other providers couldnt find it as well, we would end up reporting this xmltype
+            global::Windows.UI.Xaml.Markup.IXamlType firstIXamlTypeFound = null; 
+            foreach (var provider in OtherProviders)
+            {
+                xamlType = provider.GetXamlType(typeName);
+                // If we've found a provider with the constructor, return it immediately, otherwise
+                // keep going in case another provider also knows this type name and has a constructor 
+                if (xamlType != null)
+                {
+                    if (xamlType.IsConstructible)
+                    {
+                        return xamlType;
+                    }
+                    firstIXamlTypeFound = xamlType;
+                }
+            }
+            return firstIXamlTypeFound;
+        }
+
+        private global::Windows.UI.Xaml.Markup.IXamlType CheckOtherMetadataProvidersForType(global::System.Type type)
+        {
+            // Check to see if any of our partner metadata providers know this type name. Note
+            // that we do keep iterating over the rest of the providers even after we
+            // receive a result. This is so that if any of the providers know the type but
+            // don't have a constructor, we can keep looking to see if we can find one.
+            global::Windows.UI.Xaml.Markup.IXamlType xamlType = null;
+            // This variable would hold a IXamlType for the typename that we found in the last provider that knows
+            // this type - in case other providers couldnt find it as well, we would end up reporting this xmltype
+            global::Windows.UI.Xaml.Markup.IXamlType firstIXamlTypeFound = null; 
+            foreach (var provider in OtherProviders)
+            {
+                xamlType = provider.GetXamlType(type);
+                // If we've found a provider with the constructor, return it immediately, otherwise
+                // keep going in case another provider also knows this type name and has a constructor 
+                if (xamlType != null)
+                {
+                    if (xamlType.IsConstructible)
+                    {
+                        return xamlType;
+                    }
+                    firstIXamlTypeFound = xamlType;
+                }
+            }
+            return firstIXamlTypeFound;
+        }
+
         global::System.Collections.Generic.Dictionary<string, global::Windows.UI.Xaml.Markup.IXamlType>
                 _xamlTypeCacheByName = new global::System.Collections.Generic.Dictionary<string, global::Windows.UI.Xaml.Markup.IXamlType>();
 
