@@ -58,7 +58,7 @@ namespace ChartExamples.ChartExamples_XamlTypeInfo
                     xamlType = userType;
                     break;
 
-                case 4:// System.Object
+                case 4:// Windows.UI.Xaml.Controls.Control
                     xamlType = new global::ChartExamples.ChartExamples_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     break;
 
@@ -85,7 +85,7 @@ namespace ChartExamples.ChartExamples_XamlTypeInfo
                     xamlType = userType;
                     break;
 
-                case 8:// System.Int32
+                case 8:// Object
                     xamlType = new global::ChartExamples.ChartExamples_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     break;
 
@@ -163,7 +163,7 @@ namespace ChartExamples.ChartExamples_XamlTypeInfo
                     xamlType = userType;
                     break;
 
-                case 16:// Double
+                case 16:// String
                     xamlType = new global::ChartExamples.ChartExamples_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     break;
 
@@ -171,7 +171,7 @@ namespace ChartExamples.ChartExamples_XamlTypeInfo
                     xamlType = new global::ChartExamples.ChartExamples_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     break;
 
-                case 18:// System.String
+                case 18:// Windows.UI.Xaml.Style
                     xamlType = new global::ChartExamples.ChartExamples_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     break;
 
@@ -199,7 +199,7 @@ namespace ChartExamples.ChartExamples_XamlTypeInfo
                     xamlType = userType;
                     break;
 
-                case 23:// Windows.UI.Xaml.Style
+                case 23:// Int32
                     xamlType = new global::ChartExamples.ChartExamples_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     break;
 
@@ -234,11 +234,11 @@ namespace ChartExamples.ChartExamples_XamlTypeInfo
                     xamlType = userType;
                     break;
 
-                case 27:// Windows.UI.Xaml.Thickness
+                case 27:// Windows.UI.Xaml.DependencyObject
                     xamlType = new global::ChartExamples.ChartExamples_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     break;
 
-                case 28:// Windows.UI.Xaml.HorizontalAlignment
+                case 28:// Windows.UI.Xaml.Thickness
                     xamlType = new global::ChartExamples.ChartExamples_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     break;
 
@@ -247,7 +247,7 @@ namespace ChartExamples.ChartExamples_XamlTypeInfo
                     xamlType = userType;
                     break;
 
-                case 30:// Windows.UI.Xaml.VerticalAlignment
+                case 30:// Windows.UI.Xaml.HorizontalAlignment
                     xamlType = new global::ChartExamples.ChartExamples_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     break;
 
@@ -379,7 +379,7 @@ namespace ChartExamples.ChartExamples_XamlTypeInfo
                     xamlType = userType;
                     break;
 
-                case 49:// Windows.UI.Xaml.Media.Brush
+                case 49:// Double
                     xamlType = new global::ChartExamples.ChartExamples_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     break;
 
@@ -548,7 +548,7 @@ namespace ChartExamples.ChartExamples_XamlTypeInfo
                     xamlType = userType;
                     break;
 
-                case 73:// Telerik.UI.Xaml.Controls.Primitives.ILegendProvider
+                case 73:// Telerik.Core.ViewModelBase
                     userType = new global::ChartExamples.ChartExamples_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                     xamlType = userType;
                     break;
@@ -884,7 +884,7 @@ namespace ChartExamples.ChartExamples_XamlTypeInfo
                     xamlType = userType;
                     break;
 
-                case 117:// Telerik.UI.Xaml.Controls.Chart.HighlightStyle
+                case 117:// Telerik.UI.Xaml.Controls.Input.HighlightStyle
                     userType = new global::ChartExamples.ChartExamples_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
                     userType.Activator = Activate_117_HighlightStyle;
                     userType.AddMemberName("FontFamily");
@@ -924,7 +924,7 @@ namespace ChartExamples.ChartExamples_XamlTypeInfo
                     xamlType = userType;
                     break;
 
-                case 121:// CalendarCellStyle
+                case 121:// Telerik.UI.Xaml.Controls.Input.CalendarCellStyle
                     userType = new global::ChartExamples.ChartExamples_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
                     userType.Activator = Activate_121_CalendarCellStyle;
                     userType.AddMemberName("ContentStyle");
@@ -1000,7 +1000,7 @@ namespace ChartExamples.ChartExamples_XamlTypeInfo
                     xamlType = userType;
                     break;
 
-                case 128:// Telerik.UI.Xaml.Controls.Primitives.RadialMenuCommandService
+                case 128:// Telerik.UI.Xaml.Controls.Primitives.Menu.CommandService
                     userType = new global::ChartExamples.ChartExamples_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Telerik.UI.Xaml.Controls.Primitives.CommandServiceBase`1<Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>"));
                     userType.SetIsReturnTypeStub();
                     xamlType = userType;
@@ -1022,7 +1022,7 @@ namespace ChartExamples.ChartExamples_XamlTypeInfo
                     xamlType = userType;
                     break;
 
-                case 132:// Telerik.UI.Xaml.Controls.Primitives.CommandCollection
+                case 132:// Telerik.UI.Xaml.Controls.Primitives.CommandCollection`1<Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>
                     userType = new global::ChartExamples.ChartExamples_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Telerik.UI.Xaml.Controls.Primitives.AttachableObjectCollection`2<Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu, Telerik.UI.Xaml.Controls.Primitives.ControlCommandBase`1<Telerik.UI.Xaml.Controls.Primitives.RadRadialMenu>>"));
                     userType.CollectionAdd = VectorAdd_132_CommandCollection;
 
