@@ -139,7 +139,7 @@ namespace ChartExamples.ChartExamples_XamlTypeInfo
             global::Windows.UI.Xaml.Markup.IXamlType xamlType = null;
             // This variable would hold a IXamlType for the typename that we found in the last provider that knows
             // this type - in case other providers couldnt find it as well, we would end up reporting this xmltype
-            global::Windows.UI.Xaml.Markup.IXamlType firstIXamlTypeFound = null; 
+            global::Windows.UI.Xaml.Markup.IXamlType lastIXamlTypeFound = null; 
             foreach (var provider in OtherProviders)
             {
                 xamlType = provider.GetXamlType(typeName);
@@ -151,10 +151,10 @@ namespace ChartExamples.ChartExamples_XamlTypeInfo
                     {
                         return xamlType;
                     }
-                    firstIXamlTypeFound = xamlType;
+                    lastIXamlTypeFound = xamlType;
                 }
             }
-            return firstIXamlTypeFound;
+            return lastIXamlTypeFound;
         }
 
         private global::Windows.UI.Xaml.Markup.IXamlType CheckOtherMetadataProvidersForType(global::System.Type type)
@@ -166,7 +166,7 @@ namespace ChartExamples.ChartExamples_XamlTypeInfo
             global::Windows.UI.Xaml.Markup.IXamlType xamlType = null;
             // This variable would hold a IXamlType for the typename that we found in the last provider that knows
             // this type - in case other providers couldnt find it as well, we would end up reporting this xmltype
-            global::Windows.UI.Xaml.Markup.IXamlType firstIXamlTypeFound = null; 
+            global::Windows.UI.Xaml.Markup.IXamlType lastIXamlTypeFound = null; 
             foreach (var provider in OtherProviders)
             {
                 xamlType = provider.GetXamlType(type);
@@ -178,10 +178,10 @@ namespace ChartExamples.ChartExamples_XamlTypeInfo
                     {
                         return xamlType;
                     }
-                    firstIXamlTypeFound = xamlType;
+                    lastIXamlTypeFound = xamlType;
                 }
             }
-            return firstIXamlTypeFound;
+            return lastIXamlTypeFound;
         }
 
         global::System.Collections.Generic.Dictionary<string, global::Windows.UI.Xaml.Markup.IXamlType>
